@@ -135,7 +135,7 @@ namespace SignalGateway
             foreach (var r in recipients)
             {
                 var numbers = Resolve(sender, (string)r);
-                if (numbers == null) return Fail("Invalid recipient " + r + ": not a registered number or a group of " + sender);
+                if (numbers == null) return InvalidRecipient((string)r, sender);
                 targets.AddRange(numbers);
             }
             var files = new List<StoredAttachment>();
@@ -175,7 +175,7 @@ namespace SignalGateway
                 if (!accounts.TryGetValue(number, out var from)) return Unregistered(number);
                 if (recipient == null) return Fail("Couldn't process request - recipient missing");
                 var numbers = Resolve(number, recipient);
-                if (numbers == null) return Fail("Invalid recipient " + recipient + ": not a registered number or a group of " + number);
+                if (numbers == null) return InvalidRecipient(recipient, number);
                 long timestamp = NextTimestamp();
                 foreach (var to in numbers)
                     Enqueue(from, to, timestamp, "typingMessage", new JsonObject { ["action"] = action, ["timestamp"] = timestamp });
@@ -242,6 +242,9 @@ namespace SignalGateway
         private static List<string> Strings(JsonNode array) => array.AsArray().Select(n => (string)n).ToList();
 
         private static IResult Unregistered(string number) => Fail("User " + number + " is not registered");
+
+        private static IResult InvalidRecipient(string recipient, string sender) =>
+            Fail("Invalid recipient " + recipient + ": not a registered number or a group of " + sender);
 
         private static IResult Fail(string error, int status = 400) => Results.Json(new { error }, statusCode: status);
     }
