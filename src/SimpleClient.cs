@@ -84,35 +84,13 @@ namespace Mirinex.Comm.Signal
         }
 
         /// <summary>
-        /// Lists Sender's groups for the two group sends; like the other calls, it rethrows a
-        /// gateway error model as SimpleClientException.
-        /// </summary>
-        private async Task<List<GroupEntry>> GetGroupsAsync()
-        {
-            try
-            {
-                return await cl.V1.Groups[Sender].GetAsync();
-            }
-            catch (Models.Api.Error se)
-            {
-                _logger.Error(se, "GetGroupsAsync, number {number}", Sender);
-                throw new SimpleClientException(se.ErrorProp + " " + se.Message, se);
-            }
-            catch (Exception e)
-            {
-                _logger.Error(e, "GetGroupsAsync, number {number}", Sender);
-                throw;
-            }
-        }
-
-        /// <summary>
         /// Lists Sender's groups and sends to the first whose Name equals groupName by the
         /// case-sensitive string ==. If two groups share a name, the first one listed wins.
         /// ArgumentException is thrown when none matches, and nothing is sent.
         /// </summary>
         public async Task<string> SendToGroupNameAsync(string groupName, string message)
         {
-            var gs = await GetGroupsAsync();
+            var gs = await cl.V1.Groups[Sender].GetAsync();
             var g = gs.FirstOrDefault(g => g.Name == groupName);
             if (g == null) throw new ArgumentException("Group " + groupName + " not found");
             else return await SendAsync(new string[] { g.Id }, message);
@@ -124,7 +102,7 @@ namespace Mirinex.Comm.Signal
         /// </summary>
         public async Task<string> SendToGroupIdAsync(string groupId, string message)
         {
-            var gs = await GetGroupsAsync();
+            var gs = await cl.V1.Groups[Sender].GetAsync();
             var g = gs.FirstOrDefault(g => g.Id == groupId);
             if (g == null) throw new ArgumentException("Group with Id " + groupId + " not found");
             else return await SendAsync(new string[] { g.Id }, message);

@@ -158,8 +158,8 @@ namespace Mirinex.Comm.Signal.Tests
             Assert.Contains("Invalid recipient " + Nobody, e.Message);
 
             var nobody = Client(Nobody);
-            e = await Assert.ThrowsAsync<SimpleClientException>(() => nobody.SendToGroupNameAsync("Team", "lost"));
-            Assert.Contains("User " + Nobody + " is not registered", e.Message);
+            var lookup = await Assert.ThrowsAsync<Error>(() => nobody.SendToGroupNameAsync("Team", "lost"));
+            Assert.Contains("User " + Nobody + " is not registered", lookup.ErrorProp);
             e = await Assert.ThrowsAsync<SimpleClientException>(() => nobody.ReceiveAsync());
             Assert.Contains("User " + Nobody + " is not registered", e.Message);
         }
