@@ -56,9 +56,10 @@ namespace Mirinex.Comm.Signal
 
             try
             {
-                // Blocks on Result until the request completes; the returned value is discarded,
-                // since the call only has to succeed for construction to finish.
-                var about = cl.V1.About.GetAsync().Result; //just check the connection
+                // Blocks on GetResult until the request completes, which rethrows the request's own
+                // exception unwrapped; the returned value is discarded, since the call only has to
+                // succeed for construction to finish.
+                var about = cl.V1.About.GetAsync().GetAwaiter().GetResult(); //just check the connection
             }
             catch (Models.Api.Error se)
             {
@@ -402,10 +403,10 @@ namespace Mirinex.Comm.Signal
                             {
                                 if (!string.IsNullOrEmpty(attachment.id))
                                 {
-                                    // ApiUri's string form ends with a slash when the URI has no
-                                    // path, so the result is the base followed by v1/attachments/
-                                    // and the id.
-                                    string uri = $"{ApiUri}v1/attachments/{attachment.id}";
+                                    // ApiUri's trailing slash, if any, is trimmed as the adapter's
+                                    // base URL is, so the result is the base, /v1/attachments/
+                                    // and the id, with or without a base path.
+                                    string uri = $"{ApiUri.AbsoluteUri.TrimEnd('/')}/v1/attachments/{attachment.id}";
 
                                     try
                                     {

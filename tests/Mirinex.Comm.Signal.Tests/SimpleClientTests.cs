@@ -5,6 +5,7 @@
  */
 using System.Net;
 using System.Net.Sockets;
+using Microsoft.AspNetCore.Builder;
 using Microsoft.Kiota.Abstractions.Authentication;
 using Microsoft.Kiota.Http.HttpClientLibrary;
 using Mirinex.Comm.Signal.Models.Api;
@@ -24,6 +25,9 @@ namespace Mirinex.Comm.Signal.Tests
         public async Task InitializeAsync()
         {
             gateway = new Gateway(new[] { "--urls", "http://127.0.0.1:0" });
+            // The same routes also answer under /signal, as behind a reverse proxy with a base path.
+            gateway.App.UsePathBase("/signal");
+            gateway.App.UseRouting();
             await gateway.App.StartAsync();
             uri = new Uri(gateway.App.Urls.First() + "/");
         }
@@ -88,10 +92,13 @@ namespace Mirinex.Comm.Signal.Tests
                 new AttachedFile(new byte[] { 1, 2, 3 }, null, "b.bin"),
                 new AttachedFile(new byte[] { 255, 0 }),
             };
-            await Client(Alice).SendAsync(new[] { Bob }, "files", files);
+            await Client(Alice).SendAsync(new[] { Bob, Carol }, "files", files);
 
             var attachments = Assert.Single(await Client(Bob).ReceiveAsync()).envelope.dataMessage.attachments;
             Assert.Equal(files.Select(f => f.Base64Encoded), attachments.Select(a => Convert.ToBase64String(a.data)));
+            var behindProxy = new SimpleClient(new Uri(uri, "signal"), Carol);
+            var carols = Assert.Single(await behindProxy.ReceiveAsync()).envelope.dataMessage.attachments;
+            Assert.Equal(files.Select(f => f.Base64Encoded), carols.Select(a => Convert.ToBase64String(a.data)));
             Assert.Equal(new[] { "image/png", "application/octet-stream", "application/octet-stream" }, attachments.Select(a => a.contentType));
             Assert.Equal(new[] { "a.png", "b.bin", null }, attachments.Select(a => a.filename));
         }
