@@ -59,7 +59,7 @@ namespace Mirinex.Comm.Signal
                 // Blocks on GetResult until the request completes, which rethrows the request's own
                 // exception unwrapped; the returned value is discarded, since the call only has to
                 // succeed for construction to finish.
-                var about = cl.V1.About.GetAsync().GetAwaiter().GetResult(); //just check the connection
+                cl.V1.About.GetAsync().GetAwaiter().GetResult(); //just check the connection
             }
             catch (Models.Api.Error se)
             {
@@ -114,8 +114,7 @@ namespace Mirinex.Comm.Signal
         /// </summary>
         public async Task<string> SendAsync(string recipientNumber, string message)
         {
-            var to = new string[] { recipientNumber };
-            return await SendAsync(to, message);
+            return await SendAsync(new string[] { recipientNumber }, message);
 
         }
 
