@@ -136,8 +136,8 @@ namespace Mirinex.Comm.Signal
 
             try
             {
-                var timestamp = await cl.V2.Send.PostAsync(msg);
-                return timestamp.Timestamp;
+                var response = await cl.V2.Send.PostAsync(msg);
+                return response.Timestamp;
             }
             catch (Models.Api.Error se)
             {
@@ -284,8 +284,8 @@ namespace Mirinex.Comm.Signal
 
             try
             {
-                var timestamp = await cl.V2.Send.PostAsync(msg);
-                return timestamp.Timestamp;
+                var response = await cl.V2.Send.PostAsync(msg);
+                return response.Timestamp;
             }
             catch (Models.Api.Error se)
             {
@@ -392,13 +392,13 @@ namespace Mirinex.Comm.Signal
 
                 if (downloadAttachments)
                 {
-                    foreach (var er in received)
+                    foreach (var receivedMessage in received)
                     {
                         // The null-conditionals skip entries that lack an envelope, a data message
                         // or attachments.
-                        if (er?.envelope?.dataMessage?.attachments?.Length > 0)
+                        if (receivedMessage?.envelope?.dataMessage?.attachments?.Length > 0)
                         {
-                            foreach (var attachment in er?.envelope?.dataMessage?.attachments)
+                            foreach (var attachment in receivedMessage?.envelope?.dataMessage?.attachments)
                             {
                                 if (!string.IsNullOrEmpty(attachment.id))
                                 {
